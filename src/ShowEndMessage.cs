@@ -15,9 +15,8 @@ namespace Ixnezo
         public void ShowMessage(object parameter)
         {
             String message = (String)parameter;
-            Form occupyScreenForm = new Form();
-            pform = occupyScreenForm;
-            occupyScreenForm.MinimizeBox = false;
+            pform = new Form();
+            pform.MinimizeBox = false;
             pform.MaximizeBox = false;
             pform.StartPosition = FormStartPosition.CenterScreen;
             pform.ShowIcon = false;
