@@ -9,7 +9,6 @@ namespace Ixnezo
         [Fact]
         public void ShowsMessageUntilDone()
         {
-            BackgroundProgram.done = false;
             Thread thread = new Thread(new ShowEndMessage().ShowMessage);
             thread.Start("Saving");
             for (int i = 0; i < 100 && Application.OpenForms.Count == 0; i++)
